@@ -24,10 +24,10 @@ namespace BaltieProject
 		{
 		new BaltieConsole();
 		}
-		catch (System.Threading.ThreadAbortException e)
+		catch (System.Threading.ThreadAbortException)
 		{
 		}
-		catch (XThreadAbortException e)
+		catch (XThreadAbortException)
 		{
 		}
 		catch (Exception e)
